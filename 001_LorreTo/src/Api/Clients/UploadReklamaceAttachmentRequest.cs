@@ -1,0 +1,28 @@
+namespace LorreTo
+{
+    using System = global::System;
+
+#pragma warning disable 108 // Disable "CS0108 '{derivedDto}.ToJson()' hides inherited member '{dtoBase}.ToJson()'. Use the new keyword if hiding was intended."
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public  class UploadReklamaceAttachmentRequest 
+    {
+        [Newtonsoft.Json.JsonPropertyAttribute("reklamaceId", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int ReklamaceId { get; set; } = default!;
+
+        /// <summary>
+        /// Název souboru
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("fileName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string? FileName { get; set; }
+
+        /// <summary>
+        /// Velikost souboru pro nahrání (bajty)
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("fileSize", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public long FileSize { get; set; } = default!;
+
+    }
+
+#pragma warning restore  108
+}

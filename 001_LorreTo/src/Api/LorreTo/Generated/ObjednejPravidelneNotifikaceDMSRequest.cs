@@ -1,0 +1,23 @@
+namespace LorreTo
+{
+    using System = global::System;
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class ObjednejPravidelneNotifikaceDMSRequest
+    {
+        [Newtonsoft.Json.JsonProperty("timeUnit", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public EmailTimeUnit TimeUnit { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("interval", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int Interval { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("uzivatelId", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int UzivatelId { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("vybranyCas", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.DateTime? VybranyCas { get; set; }
+
+
+    }
+
+}

@@ -1,0 +1,30 @@
+namespace LorreTo
+{
+	using System = global::System;
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class GetStavebniDilDetailResponse 
+	{
+	    [Newtonsoft.Json.JsonProperty("datum", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.DateTime Datum { get; set; }
+    
+        [Newtonsoft.Json.JsonProperty("infoMessage", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string InfoMessage { get; set; }
+    
+        [Newtonsoft.Json.JsonProperty("parentObjektStavebni", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public bool ParentObjektStavebni { get; set; }
+    
+        [Newtonsoft.Json.JsonProperty("stavebniDilDetail", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required]
+        public StavebniDilDTO StavebniDilDetail { get; set; } = new StavebniDilDTO();
+    
+        [Newtonsoft.Json.JsonProperty("subdodavatele", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required]
+        public System.Collections.Generic.ICollection<DodavatelDTO> Subdodavatele { get; set; } = new System.Collections.ObjectModel.Collection<DodavatelDTO>();
+    
+        [Newtonsoft.Json.JsonProperty("dodavatele", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required]
+        public System.Collections.Generic.ICollection<DodavatelDTO> Dodavatele { get; set; } = new System.Collections.ObjectModel.Collection<DodavatelDTO>();
+    
+    }
+}

@@ -1,0 +1,18 @@
+namespace LorreTo
+{
+	using System = global::System;
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class SearchRozpocetEntitiesResponse 
+	{
+	    [Newtonsoft.Json.JsonProperty("datum", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.DateTime Datum { get; set; }
+    
+        [Newtonsoft.Json.JsonProperty("infoMessage", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string InfoMessage { get; set; }
+    
+        [Newtonsoft.Json.JsonProperty("rozpocetEntities", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.Collections.Generic.ICollection<CestaUzelDTO> RozpocetEntities { get; set; }
+    
+    }
+}

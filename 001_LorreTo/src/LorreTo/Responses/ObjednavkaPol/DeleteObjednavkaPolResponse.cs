@@ -1,0 +1,10 @@
+namespace LorreTo
+{
+    /// <summary>
+    /// delete objednavka pol Response
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public partial class DeleteObjednavkaPolResponse 
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using System.Net.Http;
+using System.Runtime.CompilerServices;
+
+namespace LorreTo
+{
+    #pragma warning disable // Disable all warnings
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class GetStavbaDetailResponse 
+    {
+        public GetStavbaDetailResponse()
+        {
+        }
+
+        [Newtonsoft.Json.JsonProperty("datum", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.DateTime Datum { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("infoMessage", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string InfoMessage { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("stavbaDetail", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required]
+        public StavbaDTO StavbaDetail { get; set; } = new StavbaDTO();
+    }
+
+    #pragma warning restore
+}

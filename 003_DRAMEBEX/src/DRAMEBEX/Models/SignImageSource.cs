@@ -1,0 +1,10 @@
+namespace DRAMEBEX.Models;
+
+public enum SignImageSource
+{
+    CertificateSavedImage,
+    SelectImage,
+    Mobile,
+    Draw,
+    Owner,
+}
