@@ -47,7 +47,7 @@ public static class UpdateService
             client.BaseUrl = ConfigurationManager.AppSettings["api"]!;
 
             var serverUpdaterVersion = await client.Updater_GetUpdaterVersionAsync();
-            var serverAppVersion = await client.Updater_GetKlientVersionWithProgramTypeAsync(LorreTo.ProgramType.DRAMEBEX);
+            var serverAppVersion = await client.Updater_GetKlientVersionWithProgramTypeAsync(LorreTo.ProgramType.DrameBex);
 
             var needsUpdater = !string.Equals(serverUpdaterVersion, GetLocalFileVersion(_updaterExe));
             var needsApp = !string.Equals(serverAppVersion, GetLocalFileVersion(_appExe));

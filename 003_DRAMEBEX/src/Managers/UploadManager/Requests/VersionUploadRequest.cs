@@ -19,7 +19,7 @@ public class VersionUploadRequest : IUploadRequest<UploadVersionTokenRequest>
     public VersionUploadRequest(int entityId, string filePath, string? fileName = null)
     {
         EntityId = entityId;
-        EntityType = TYP_UZLU.NUMBER_15;
+        EntityType = TYP_UZLU.DOKUMENT;
         FileName = fileName ?? Path.GetFileName(filePath);
         FileContent = _fileService.OpenFile(filePath);
     }
@@ -27,7 +27,7 @@ public class VersionUploadRequest : IUploadRequest<UploadVersionTokenRequest>
     public VersionUploadRequest(int entityId, byte[] data, string fileName)
     {
         EntityId = entityId;
-        EntityType = TYP_UZLU.NUMBER_15;
+        EntityType = TYP_UZLU.DOKUMENT;
         FileName = fileName;
         FileContent = new MemoryStream(data);
     }
