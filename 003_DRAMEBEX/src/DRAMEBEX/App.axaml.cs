@@ -21,18 +21,11 @@ namespace DRAMEBEX;
 
 public partial class App : Application
 {
-    public App()
-    {
-        Exit += OnAppExit;
-    }
-
     private const string SINGLE_INSTANCE_MUTEX_NAME = "DRAMEBEX_SingleInstanceMutex";
     private const string CLOSE_EXTRA_INSTANCES_EVENT_NAME = "DRAMEBEX_CloseExtraInstancesEvent";
     private MainWindowViewModel? _mainViewModel;
     private Mutex? _singleInstanceMutex;
     private bool _isPrimaryInstance;
-
-    public Action<object, ControlledApplicationLifetimeExitEventArgs> Exit { get; }
 
     private static void RegisterLicenses()
     {
@@ -63,7 +56,7 @@ public partial class App : Application
 
             if (result.NeedsAppUpdate)
             {
-                await AppMessageBox.ShowAsync(string.Empty, Resources.Resources.strNovuVerzeKDispozici, showCancel: true);
+                await AppMessageBox.ShowAsync(string.Empty, DRAMEBEX.Resources.Resources.strNovuVerzeKDispozici);
                 ReleaseSingleInstanceMutex();
                 UpdateService.LaunchUpdater(originalUri);
                 return false;
@@ -113,9 +106,8 @@ public partial class App : Application
             name: CLOSE_EXTRA_INSTANCES_EVENT_NAME);
 
         var dialogTask = AppMessageBox.ShowAsync(
-            Resources.Resources.strChyba,
-            Resources.Resources.strAppAlreadyRunning,
-            showCancel: false);
+            DRAMEBEX.Resources.Resources.strChyba,
+            DRAMEBEX.Resources.Resources.strAppAlreadyRunning);
 
         var waitForClosedInstanceTask = Task.Run(closeExtraInstancesEvent.WaitOne);
 
@@ -134,7 +126,7 @@ public partial class App : Application
 
         if (e.Args.Length != 1)
         {
-            await AppMessageBox.ShowAsync(Resources.Resources.strChyba, Resources.Resources.strCannotStartWithoutArguments, showCancel: false);
+            await AppMessageBox.ShowAsync(DRAMEBEX.Resources.Resources.strChyba, DRAMEBEX.Resources.Resources.strCannotStartWithoutArguments);
             ReleaseSingleInstanceMutex();
             desktop.Shutdown(exitCode: 1);
             return;
@@ -145,7 +137,7 @@ public partial class App : Application
         var uri = UriHelper.ParseDrameBexUri(rawArgs);
         if (uri is null || string.IsNullOrEmpty(uri.Token))
         {
-            await AppMessageBox.ShowAsync(Resources.Resources.strChyba, Resources.Resources.strInvalidDeeplink, showCancel: false);
+            await AppMessageBox.ShowAsync(DRAMEBEX.Resources.Resources.strChyba, DRAMEBEX.Resources.Resources.strInvalidDeeplink);
             ReleaseSingleInstanceMutex();
             desktop.Shutdown(exitCode: 1);
             return;
@@ -226,6 +218,7 @@ public partial class App : Application
         {
             DisableAvaloniaDataAnnotationValidation();
             desktop.Startup += async (sender, e) => await Application_StartupAsync(sender, e, desktop);
+            desktop.Exit += OnAppExit;
         }
 
         base.OnFrameworkInitializationCompleted();

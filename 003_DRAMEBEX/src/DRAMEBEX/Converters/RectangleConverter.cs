@@ -13,7 +13,7 @@ public static class RectangleConverter
         return new Rect(pdfRect.X, pdfRect.Y, width, height);
     }
 
-    public static Syncfusion.Drawing.RectangleF ToRectangleF(Rect rect)
+    public static Syncfusion.Drawing.RectangleF ToRectangleF(this Rect rect)
     {
         return new Syncfusion.Drawing.RectangleF((float)rect.X, (float)rect.Y, (float)rect.Width,
             (float)rect.Height);

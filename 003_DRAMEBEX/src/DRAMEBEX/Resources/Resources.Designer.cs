@@ -47,6 +47,12 @@ namespace DRAMEBEX.Resources {
             }
         }
         
+        public static string strSelectSign {
+            get {
+                return ResourceManager.GetString("strSelectSign", resourceCulture);
+            }
+        }
+        
         public static string msgCertifikatMusiMitNazev {
             get {
                 return ResourceManager.GetString("msgCertifikatMusiMitNazev", resourceCulture);

@@ -116,8 +116,8 @@ public partial class PDFViewerWindow : ChromedWindow
             OverlayCanvas.HorizontalAlignment = HorizontalAlignment.Center;
             OverlayCanvas.VerticalAlignment = VerticalAlignment.Center;
 
-            var borderBrush = TryFindResource("BrushControlBorder", out var b) && b is IBrush ib ? ib : Brushes.Gray;
-            var borderThin = TryFindResource("BorderThicknessThin", out var t) && t is Thickness tt ? tt : new Thickness(1);
+            var borderBrush = this.TryFindResource("BrushControlBorder", out var b) && b is IBrush ib ? ib : Brushes.Gray;
+            var borderThin = this.TryFindResource("BorderThicknessThin", out var t) && t is Thickness tt ? tt : new Thickness(1);
             var pageOutline = new Border
             {
                 BorderBrush = borderBrush,
@@ -135,7 +135,7 @@ public partial class PDFViewerWindow : ChromedWindow
             _pageListBox = rootDock?.Children.OfType<ListBox>().FirstOrDefault();
             if (_pageListBox != null)
             {
-                _pageListBox.Width = TryFindResource("SizeThumbnailSidebar", out var it) && it is double dd ? dd : 190;
+                _pageListBox.Width = this.TryFindResource("SizeThumbnailSidebar", out var it) && it is double dd ? dd : 190;
                 _pageListBox.ItemTemplate = new FuncDataTemplate<object>((thumbnail, _) => BuildThumbnailItem(thumbnail));
                 _pageListBox.SelectionChanged += (_, _) => {
                     if (SelectionRect != null) { OverlayCanvas.Children.Remove(SelectionRect); SelectionRect = null; }
@@ -581,7 +581,7 @@ public partial class PDFViewerWindow : ChromedWindow
     private void CompactifyToolbar(Grid toolbarGrid)
     {
         // Extra indent on the first toolbar group.
-        var groupMargin = TryFindResource("MarginWindowContent", out var gm) && gm is Thickness tT
+        var groupMargin = this.TryFindResource("MarginWindowContent", out var gm) && gm is Thickness tT
             ? tT.Left : 15;
 
         var toolbarGroups = toolbarGrid.Children.OfType<StackPanel>().ToList();
@@ -678,7 +678,7 @@ public partial class PDFViewerWindow : ChromedWindow
     {
         var index = stack.Children.IndexOf(zoomCombobox);
 
-        var widthValue = TryFindResource("SizeZoomLevelBox", out var zw) && zw is double GG ? GG : 100d;
+        var widthValue = this.TryFindResource("SizeZoomLevelBox", out var zw) && zw is double GG ? GG : 100d;
 
         var comboItems = new System.Collections.Generic.List<double>(1 + ZOOM_LEVEL_PERCENTAGES.Length)
         {

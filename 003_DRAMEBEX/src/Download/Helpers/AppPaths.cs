@@ -7,7 +7,7 @@ namespace DRAMEBEX.Helpers;
 /// </summary>
 public static class AppPaths
 {
-    public static string TempFolder { get; set; } = null!;
+    public static string TempFolder { get; set; } = Path.Combine(Path.GetTempPath(), "DRAMEBEX") + Path.DirectorySeparatorChar;
 
     /// <summary>
     /// Vytvoří složku a smaže soubory + podsložky z předchozího běhu.

@@ -50,10 +50,10 @@ public partial class MainWindow : ChromedWindow
                 {
                     var answer = await AppMessageBox.ShowConfirmAsync(
                         string.Empty,
-                        Resources.Resources.msgUkoncitPodepisovaniAZavritAplikaci,
-                        Resources.Resources.strAno,
-                        Resources.Resources.strNe);
-                    if (answer != Resources.Resources.strAno)
+                        DRAMEBEX.Resources.Resources.msgUkoncitPodepisovaniAZavritAplikaci,
+                        DRAMEBEX.Resources.Resources.strAno,
+                        DRAMEBEX.Resources.Resources.strNe);
+                    if (answer != DRAMEBEX.Resources.Resources.strAno)
                     {
                         return;
                     }

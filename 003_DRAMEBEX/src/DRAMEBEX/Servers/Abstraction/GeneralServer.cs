@@ -1,9 +1,7 @@
 using Avalonia.Platform.Storage;
 using DRAMEBEX.Managers;
 using DRAMEBEX.Models;
-using DRAMEBEX.Models.ConfigModels;
 using DRAMEBEX.Resources;
-using DRAMEBEX.Code;
 using System;
 using System.Threading;
 using System.Threading.Tasks;

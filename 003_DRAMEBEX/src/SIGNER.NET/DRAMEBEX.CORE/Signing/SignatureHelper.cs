@@ -1,5 +1,4 @@
 using DRAMEBEX.Models;
-using Syncfusion.Compression;
 using Syncfusion.Drawing;
 using Syncfusion.Pdf;
 using Syncfusion.Pdf.Graphics;
@@ -21,7 +20,7 @@ namespace DRAMEBEX.Signing
     public static class SignatureHelper
     {
         private static string _hashAlgorithm = "SHA256";
-        private static string _timeStampServerUri = "http://ts.quovadisglobal.com/eu";
+        private static string _timeStampServerUri = System.Configuration.ConfigurationManager.AppSettings["timeStampServer"] ?? "http://ts.quovadisglobal.com/eu";
         private const int DEFAULT_HEIGHT = 50;
         private const int DEFAULT_WIDTH = 125;
 

@@ -357,6 +357,7 @@ namespace DRAMEBEX.ViewModels
         public void SetMultipleDocuments(List<int> documentIds)
         {
             MultipleSigning = true;
+            LoadPositions();
             DocumentIds = documentIds;
             _ = LoadDocumentsSafelyAsync();
         }
