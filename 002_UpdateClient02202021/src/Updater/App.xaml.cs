@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using ConfigurationManager = System.Configuration.ConfigurationManager;
 using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Input;

@@ -116,6 +116,7 @@ public partial class MainWindow : Window
         {
             waitInternet = new ucWaitInternet();
             ContentArea.Children.Clear();
+            ContentArea.Children.Add(waitInternet);
 
             WaitForInternet();
         }

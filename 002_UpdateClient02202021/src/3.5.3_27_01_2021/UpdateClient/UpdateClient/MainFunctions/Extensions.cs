@@ -9,15 +9,15 @@ namespace WelmeTix
 {
     public static class Extensions
     {
-        public static string GetProgramName(this ProgramType programType, bool obchodniNazev = false)
+        public static string GetProgramName(this ProgramType programType, bool isNotExe = false)
         {
             return programType switch
             {
                 ProgramType.None => throw new ArgumentOutOfRangeException(),
-                ProgramType.Sydanix => obchodniNazev ? "Pro|||conom" : "Sydanix",
+                ProgramType.Sydanix => isNotExe ? "Pro|||conom" : "Sydanix",
                 ProgramType.ProConnect => "PROConnect",
                 ProgramType.Labex => "RoadLab",
-                ProgramType.Sydanix_DORRAFEN => obchodniNazev ? "Pro|||conom" : "Sydanix",
+                ProgramType.Sydanix_DORRAFEN => isNotExe ? "Pro|||conom" : "Sydanix",
 				ProgramType.DrameBex => "DrameBex",
 				_ => throw new ArgumentOutOfRangeException(),
             };
