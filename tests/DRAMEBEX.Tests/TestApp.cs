@@ -29,6 +29,10 @@ public static class TestApp
         File.WriteAllText(config, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "DRAMEBEX.dll.config"))
             .Replace("http://127.0.0.1:5080/", Server.BaseUrl));
         AppDomain.CurrentDomain.SetData("APP_CONFIG_FILE", config);
+        File.WriteAllText(Path.Combine(Server.DataFolder, "users.json"), """
+            { "sample-token-novak": { "id": 1, "userName": "jnovak", "jmeno": "Jan", "prijmeni": "Novák", "jazyk": "cs-CZ" },
+              "token-dvorak": { "id": 2, "userName": "pdvorak", "jmeno": "Petr", "prijmeni": "Dvořák", "jazyk": "cs-CZ" } }
+            """);
         System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = new System.Globalization.CultureInfo("cs-CZ");
     }
 }

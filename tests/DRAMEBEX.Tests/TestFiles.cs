@@ -14,9 +14,14 @@ public static class TestFiles
     public static string Folder { get; } = Directory.CreateTempSubdirectory("dramebex-tests-").FullName;
 
     /// <summary>A PDF with one A4 page per rotation given.</summary>
-    public static string Pdf(string name, params int[] rotations)
+    public static string Pdf(string name, params int[] rotations) => Pdf(name, false, rotations);
+
+    /// <summary>A PDF with one A4 page per rotation given; locked: it holds a signature whose DocMDP allows no changes.</summary>
+    public static string Pdf(string name, bool locked, params int[] rotations)
     {
-        var objects = new List<string> { "<< /Type /Catalog /Pages 2 0 R >>", "", "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>" };
+        var objects = new List<string> { locked ? "<< /Type /Catalog /Pages 2 0 R /AcroForm << /Fields [4 0 R] /SigFlags 3 >> >>" : "<< /Type /Catalog /Pages 2 0 R >>", "", "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>" };
+        if (locked)
+            objects.Add("<< /FT /Sig /T (Podpis1) /V << /Type /Sig /Filter /Adobe.PPKLite /Reference [<< /Type /SigRef /TransformMethod /DocMDP /TransformParams << /Type /TransformParams /P 1 /V /1.2 >> >>] >> >>");
         var kids = new List<string>();
         foreach (var rotation in rotations)
         {
