@@ -1,7 +1,5 @@
 // Stand-in for the Sydanix API server (see Program.cs): the endpoints.
-using System.Collections.Concurrent;
 using System.IO.Compression;
-using System.Security.Cryptography;
 using LorreTo;
 using Microsoft.AspNetCore.Http.Features;
 using Newtonsoft.Json;
@@ -76,11 +74,13 @@ public static class ServerApp
             return store.AddChunk(uploadId, form["FilePartId"]!, buffer.ToArray()) ? Results.Ok() : Problem(404, "Neznámý upload.");
         });
 
-        api.MapGet("/Updater/GetUpdaterVersion", () => Json(store.UpdaterVersion()));
-        api.MapGet("/Updater/GetKlientVersionWithProgramType", (string programType) => Json(store.KlientVersion(ParseProgramType(programType))));
-        api.MapGet("/Updater/ServerKlientFilesList", (HttpRequest request, string programType) =>
+        // the updater and DRAMEBEX's update check call these without a user
+        var updater = app.MapGroup("/api/Updater");
+        updater.MapGet("/GetUpdaterVersion", () => Json(store.UpdaterVersion()));
+        updater.MapGet("/GetKlientVersionWithProgramType", (string programType) => Json(store.KlientVersion(ParseProgramType(programType))));
+        updater.MapGet("/ServerKlientFilesList", (HttpRequest request, string programType) =>
             Json(new ServerKlientFilesListResponse { SouboryKlient = store.KlientFiles(ParseProgramType(programType), Base(request)) }));
-        api.MapPost("/Updater/FilesToUpdateList", async (HttpContext http, string programType) =>
+        updater.MapPost("/FilesToUpdateList", async (HttpContext http, string programType) =>
         {
             var client = (await Body<FilesToUpdateList>(http))?.SouboryKlient ?? new Dictionary<string, string>();
             var changed = store.KlientFiles(ParseProgramType(programType), Base(http.Request))

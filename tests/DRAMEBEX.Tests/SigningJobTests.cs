@@ -46,7 +46,9 @@ public class SigningJobTests
         var (viewModel, main) = await TestDesktop.Start(TestDesktop.Link(id));
         await SelectArea();
         await AddCertificate(viewModel, "Jan Novák");
-        viewModel.SelectedSignType = SignImageSource.CertificateSavedImage;
+        var picked = TestFiles.SignaturePng();
+        viewModel.FilePicker = new PickedFiles(picked);
+        viewModel.SelectedSignType = SignImageSource.SelectImage;
         viewModel.IsSignAllEffective = true;
         viewModel.SelectedSignPosition = viewModel.SignPositionsItems.First(p => p.Id == 2);
 
@@ -55,9 +57,11 @@ public class SigningJobTests
         Assert.Equal(Resources.Resources.strChybneHesloCertifikatu, await TestDesktop.Answer());
         viewModel.CertificatePassword = "heslo";
         viewModel.ContinueCommand.Execute(null);
+        Assert.Equal(Resources.Resources.msgPrejeteSiUlozitVybranyPodpisKCertifikatu, await TestDesktop.Answer());
         await TestDesktop.WaitFor(() => !main.IsVisible);
 
         Assert.True(viewModel.SigningSucceeded);
+        Assert.Equal(picked, viewModel.SelectedCertificate!.SignPath);
         var versions = TestDesktop.Versions(id);
         Assert.Equal(2, versions.Count);
         Assert.EndsWith("Podepsat.pdf", versions[1]);

@@ -32,16 +32,22 @@ public static class TestDesktop
     public static IReadOnlyList<Window> Windows => OpenWindows;
 
     /// <summary>The steps of App.Application_StartupAsync after the link is parsed, from stored settings cleared before.</summary>
-    public static async Task<(MainWindowViewModel ViewModel, MainWindow Window)> Start(string link)
+    public static async Task<(MainWindowViewModel ViewModel, MainWindow Window)> Start(string link, bool keepSettings = false)
     {
-        foreach (var window in OpenWindows.ToList())
+        await WaitFor(() =>
         {
-            if (window.DataContext is MainWindowViewModel earlier) earlier.SkipCloseConfirmation = true;
-            window.Close();
+            foreach (var window in OpenWindows.ToList())
+            {
+                if (window.DataContext is MainWindowViewModel earlier) earlier.SkipCloseConfirmation = true;
+                window.Close();
+            }
+            return OpenWindows.Count == 0;
+        });
+        if (!keepSettings)
+        {
+            IsolatedStorageHelper.AppISStore = new GlobalStore();
+            IsolatedStorageHelper.WriteIsolatedStorage();
         }
-        await WaitFor(() => OpenWindows.Count == 0);
-        IsolatedStorageHelper.AppISStore = new GlobalStore();
-        IsolatedStorageHelper.WriteIsolatedStorage();
         AppPaths.SetTempFolder();
 
         var uri = UriHelper.ParseDrameBexUri(link)!;
@@ -130,11 +136,9 @@ public static class TestDesktop
 }
 
 /// <summary>The user's choice of files, for the pickers that the headless platform has no dialog for.</summary>
-public class PickedFiles : IFilePickerService
+public class PickedFiles(string? path) : IFilePickerService
 {
-    public Queue<string?> Picks { get; } = new();
+    public Task<string?> PickFileAsync(string title, IReadOnlyList<(string Name, IReadOnlyList<string> Extensions)> filters) => Task.FromResult(path);
 
-    public Task<string?> PickFileAsync(string title, IReadOnlyList<(string Name, IReadOnlyList<string> Extensions)> filters) => Task.FromResult(Picks.Dequeue());
-
-    public Task<string?> SaveFileAsync(string title, string defaultFileName, IReadOnlyList<(string Name, IReadOnlyList<string> Extensions)> filters) => Task.FromResult(Picks.Dequeue());
+    public Task<string?> SaveFileAsync(string title, string defaultFileName, IReadOnlyList<(string Name, IReadOnlyList<string> Extensions)> filters) => Task.FromResult(path);
 }
