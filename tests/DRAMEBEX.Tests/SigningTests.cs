@@ -29,6 +29,7 @@ public class SigningTests
         Assert.Equal("CN=Jan Novák", cms.SignerInfos[0].Certificate!.Subject);
         Assert.Contains(cms.SignerInfos[0].SignedAttributes.Cast<CryptographicAttributeObject>(), a => a.Oid.Value == "1.2.840.113549.1.9.16.2.47");
         Assert.NotNull(TestFiles.TimeStamp(cms));
+        Assert.Matches(@"/DSS\s*<</Certs\[\d+ 0 R\]>>", System.Text.Encoding.Latin1.GetString(signed));
         var form = new PdfLoadedDocument(new MemoryStream(signed)).Form!;
         var field = Assert.IsType<PdfLoadedSignatureField>(Assert.Single(form.Fields));
         Assert.Equal((300f, 650f, 200f, 80f), (field.Bounds.X, field.Bounds.Y, field.Bounds.Width, field.Bounds.Height));

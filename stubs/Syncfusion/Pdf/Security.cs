@@ -205,10 +205,40 @@ public class PdfSignature
             certificates.AddRange(chain.ChainElements.Select(e => e.Certificate).Where(c => certificates.All(k => k.Thumbprint != c.Thumbprint)));
         }
         var refs = string.Join(" ", certificates.Select(c => PdfUpdate.Ref(update.AddStream("", c.RawData))));
+        var crls = Existing("/CRLs") + string.Join(" ", certificates.SelectMany(CrlUrls).Distinct().Select(FetchCrl).OfType<byte[]>()
+            .Select(crl => PdfUpdate.Ref(update.AddStream("", crl))));
         var result = "<</Certs[" + Existing("/Certs") + refs + "]";
         if (Existing("/OCSPs") is { Length: > 0 } ocsps) result += "/OCSPs[" + ocsps + "]";
-        if (Existing("/CRLs") is { Length: > 0 } crls) result += "/CRLs[" + crls + "]";
+        if (crls.Trim().Length > 0) result += "/CRLs[" + crls + "]";
         return result + ">>";
+    }
+
+    /// <summary>The http URLs of the certificate's CRL distribution points (the [6] URI names in the extension).</summary>
+    private static IEnumerable<string> CrlUrls(X509Certificate2 certificate)
+    {
+        var raw = certificate.Extensions["2.5.29.31"]?.RawData ?? [];
+        for (var i = 0; i + 2 < raw.Length; i++)
+            if (raw[i] == 0x86 && raw[i + 1] < 0x80 && i + 2 + raw[i + 1] <= raw.Length
+                && Encoding.ASCII.GetString(raw, i + 2, raw[i + 1]) is var url && url.StartsWith("http", StringComparison.OrdinalIgnoreCase))
+                yield return url;
+    }
+
+    /// <summary>The CRL at the URL, or null where it can't be fetched.</summary>
+    private static byte[]? FetchCrl(string url)
+    {
+        try
+        {
+            using var http = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
+            using var response = http.Send(new HttpRequestMessage(HttpMethod.Get, url));
+            if (!response.IsSuccessStatusCode) return null;
+            var data = new MemoryStream();
+            response.Content.ReadAsStream().CopyTo(data);
+            return data.ToArray();
+        }
+        catch (Exception)
+        {
+            return null;
+        }
     }
 
     /// <summary>Fills /ByteRange and /Contents of the saved bytes.</summary>
