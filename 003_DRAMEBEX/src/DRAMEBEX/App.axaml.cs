@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Avalonia;
+using Avalonia.Controls;
 using Avalonia.Controls.ApplicationLifetimes;
 using Avalonia.Data.Core;
 using Avalonia.Data.Core.Plugins;
@@ -145,6 +146,7 @@ public partial class App : Application
 
         if (!await RunUpdateCheckAsync(rawArgs))
         {
+            desktop.Shutdown();
             return;
         }
 
@@ -217,6 +219,7 @@ public partial class App : Application
         if (ApplicationLifetime is IClassicDesktopStyleApplicationLifetime desktop)
         {
             DisableAvaloniaDataAnnotationValidation();
+            desktop.ShutdownMode = ShutdownMode.OnExplicitShutdown;
             desktop.Startup += async (sender, e) => await Application_StartupAsync(sender, e, desktop);
             desktop.Exit += OnAppExit;
         }
