@@ -100,8 +100,6 @@ public class PdfAnnotationCollection : IEnumerable<PdfAnnotation>
         return _items.Count - 1;
     }
 
-    internal IEnumerable<PdfAnnotation> Added => _items.Where(a => a.Loaded == null);
-
     public IEnumerator<PdfAnnotation> GetEnumerator() => _items.GetEnumerator();
 
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

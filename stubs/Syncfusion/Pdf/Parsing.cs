@@ -62,7 +62,7 @@ public class PdfLoadedDocument : IDisposable
     private void WritePage(PdfUpdate update, PdfPageBase page)
     {
         var annots = new List<string>();
-        var flattened = new List<(PdfDictionary Annotation, string Ref)>();
+        var flattened = new List<PdfDictionary>();
         var changed = false;
         foreach (var annotation in page.Annotations)
         {
@@ -71,7 +71,7 @@ public class PdfLoadedDocument : IDisposable
                 var dictionary = PdfFile.Resolve(annotation.Loaded) as PdfDictionary;
                 if (dictionary != null && FlattensAnnotation(dictionary))
                 {
-                    flattened.Add((dictionary, File.Write(annotation.Loaded)));
+                    flattened.Add(dictionary);
                     changed = true;
                 }
                 else annots.Add(File.Write(annotation.Loaded));
@@ -97,7 +97,7 @@ public class PdfLoadedDocument : IDisposable
                 foreach (var (key, value) in existing.Elements) xobjects.Append(key).Append(' ').Append(File.Write(value));
             for (var i = 0; i < flattened.Count; i++)
             {
-                var (annotation, _) = flattened[i];
+                var annotation = flattened[i];
                 var appearance = Appearance(annotation);
                 if (appearance == null || ((int)PdfFile.Number(annotation.Elements["/F"]) & 2) != 0) continue;
                 xobjects.Append("/FlatAp").Append(i).Append(' ').Append(File.Write(appearance.Reference));
@@ -110,7 +110,7 @@ public class PdfLoadedDocument : IDisposable
             var after = update.AddStream("", Encoding.Latin1.GetBytes("Q\n" + content + "Q\n"));
             var resourceChanges = new Dictionary<string, string?> { ["/XObject"] = "<<" + xobjects + ">>" };
             pageChanges["/Contents"] = $"[{PdfUpdate.Ref(before)} {contents} {PdfUpdate.Ref(after)}]";
-            pageChanges["/Resources"] = resources == null ? "<<" + "/XObject <<" + xobjects + ">>>>" : File.Write(resources, resourceChanges);
+            pageChanges["/Resources"] = resources == null ? "<</XObject<<" + xobjects + ">>>>" : File.Write(resources, resourceChanges);
         }
         if (page.Dictionary.Elements["/Annots"] is PdfSharp.Pdf.Advanced.PdfReference annotsReference && flattened.Count == 0)
             update.Set(annotsReference.ObjectNumber, "[" + string.Join(" ", annots) + "]");
@@ -186,7 +186,7 @@ public class PdfLoadedPageCollection : IEnumerable<PdfPageBase>
         var box = (PdfFile.Resolve(PdfLoadedDocument.Inherited(node, "/CropBox")) ?? PdfFile.Resolve(PdfLoadedDocument.Inherited(node, "/MediaBox"))) as PdfArray;
         var values = box?.Elements.Select(PdfFile.Number).ToArray() ?? [0, 0, 612, 792];
         var normalized = new[] { Math.Min(values[0], values[2]), Math.Min(values[1], values[3]), Math.Max(values[0], values[2]), Math.Max(values[1], values[3]) };
-        _pages.Add(new PdfPageBase(file, node, normalized, (int)PdfFile.Number(PdfLoadedDocument.Inherited(node, "/Rotate"))));
+        _pages.Add(new PdfPageBase(node, normalized, (int)PdfFile.Number(PdfLoadedDocument.Inherited(node, "/Rotate"))));
     }
 
     public int Count => _pages.Count;
@@ -205,11 +205,8 @@ public class PdfLoadedForm
 {
     internal PdfLoadedForm(PdfLoadedDocument document, PdfDictionary acroForm)
     {
-        Dictionary = acroForm;
         Fields = new PdfLoadedFormFieldCollection(document, acroForm);
     }
-
-    internal PdfDictionary Dictionary { get; }
 
     public PdfLoadedFormFieldCollection Fields { get; }
 }
@@ -238,7 +235,7 @@ public class PdfLoadedFormFieldCollection : IEnumerable<PdfLoadedField>
         var widgets = kids.Count > 0 ? kids : [field];
         _fields.Add(PdfFile.Resolve(PdfLoadedDocument.Inherited(field, "/FT"))?.ToString() == "/Sig"
             ? new PdfLoadedSignatureField(document, field, name, widgets)
-            : new PdfLoadedField(field, name, widgets));
+            : new PdfLoadedField(name, widgets));
     }
 
     public int Count => _fields.Count;
@@ -252,14 +249,12 @@ public class PdfLoadedFormFieldCollection : IEnumerable<PdfLoadedField>
 
 public class PdfLoadedField
 {
-    internal PdfLoadedField(PdfDictionary dictionary, string name, List<PdfDictionary> widgets)
+    internal PdfLoadedField(string name, List<PdfDictionary> widgets)
     {
-        Dictionary = dictionary;
         Name = name;
         Widgets = widgets;
     }
 
-    internal PdfDictionary Dictionary { get; }
     internal string Name { get; }
     internal List<PdfDictionary> Widgets { get; }
 
@@ -270,14 +265,14 @@ public class PdfLoadedField
 public class PdfLoadedSignatureField : PdfLoadedField
 {
     internal PdfLoadedSignatureField(PdfLoadedDocument document, PdfDictionary dictionary, string name, List<PdfDictionary> widgets)
-        : base(dictionary, name, widgets)
+        : base(name, widgets)
     {
         var widget = widgets[0];
         Page = (PdfFile.Dictionary(widget, "/P") is { } p ? document.Pages.Find(p) : null)
                ?? document.Pages.FirstOrDefault(page => PdfFile.Array(page.Dictionary, "/Annots")?.Elements.Any(a => PdfFile.Resolve(a) == widget) == true);
         Bounds = Page?.FromPdfRect(PdfFile.Array(widget, "/Rect")) ?? default;
         if (PdfFile.Dictionary(dictionary, "/V") is { } value)
-            Signature = new PdfSignature(IsLocked(document, dictionary, value));
+            Signature = new PdfSignature(IsLocked(dictionary, value));
     }
 
     /// <summary>The signature of a signed field, else null.</summary>
@@ -289,7 +284,7 @@ public class PdfLoadedSignatureField : PdfLoadedField
     public RectangleF Bounds { get; }
 
     /// <summary>A /Lock on the field, or a DocMDP signature that allows no changes (P 1), forbids further signing.</summary>
-    private static bool IsLocked(PdfLoadedDocument document, PdfDictionary field, PdfDictionary signature)
+    private static bool IsLocked(PdfDictionary field, PdfDictionary signature)
     {
         if (field.Elements.ContainsKey("/Lock")) return true;
         foreach (var reference in PdfFile.Array(signature, "/Reference")?.Elements ?? Enumerable.Empty<PdfItem>())

@@ -29,8 +29,8 @@ internal sealed class PdfFile
         var text = Encoding.Latin1.GetString(bytes);
         var start = text.LastIndexOf("startxref", StringComparison.Ordinal);
         _prevXref = long.Parse(Regex.Match(text[(start + 9)..], @"\d+").Value, CultureInfo.InvariantCulture);
-        var sizeMatch = Regex.Match(text[(int)Math.Min(_prevXref, text.Length)..], @"/Size\s+(\d+)");
         _trailer = text[(int)Math.Min(_prevXref, text.Length)..];
+        var sizeMatch = Regex.Match(_trailer, @"/Size\s+(\d+)");
         var maxNumber = Document.Internals.GetAllObjects().Max(o => o.Reference?.ObjectNumber ?? 0);
         _size = Math.Max(maxNumber + 1, sizeMatch.Success ? int.Parse(sizeMatch.Groups[1].Value) : 0);
     }
@@ -71,8 +71,6 @@ internal sealed class PdfFile
             if (value != null) text.Append(key).Append(' ').Append(value).Append('\n');
         return text.Append(">>").ToString();
     }
-
-    public int ObjectNumber(PdfObject value) => value.Reference.ObjectNumber;
 
     /// <summary>Starts an update whose new objects are numbered from the trailer's /Size on.</summary>
     public PdfUpdate BeginUpdate() => new(this, _size);

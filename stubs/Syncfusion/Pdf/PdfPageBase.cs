@@ -15,18 +15,16 @@ public enum PdfPageRotateAngle
 
 public class PdfPageBase
 {
-    internal PdfPageBase(PdfFile file, PdfDictionary dictionary, double[] box, int rotate)
+    internal PdfPageBase(PdfDictionary dictionary, double[] box, int rotate)
     {
-        File = file;
         Dictionary = dictionary;
         Box = box;
         Rotation = (PdfPageRotateAngle)(((rotate % 360 + 360) % 360) / 90);
         Annotations = new PdfAnnotationCollection(this);
     }
 
-    internal PdfFile File { get; }
     internal PdfDictionary Dictionary { get; }
-    internal int ObjectNumber => File.ObjectNumber(Dictionary);
+    internal int ObjectNumber => Dictionary.Reference.ObjectNumber;
 
     /// <summary>The crop box (else the media box): left, bottom, right, top in PDF user space.</summary>
     internal double[] Box { get; }

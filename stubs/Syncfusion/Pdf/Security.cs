@@ -98,7 +98,6 @@ public class PdfCertificate
 
 public class PdfSignature
 {
-    private readonly PdfLoadedDocument? _document;
     private readonly PdfCertificate? _certificate;
     private readonly string _name = "";
     private IPdfExternalSigner? _externalSigner;
@@ -114,7 +113,6 @@ public class PdfSignature
     /// <summary>A new signature field with its widget on the page; a name already in the form gets a unique one.</summary>
     public PdfSignature(PdfLoadedDocument document, PdfPageBase page, PdfCertificate certificate, string signatureName)
     {
-        _document = document;
         _certificate = certificate;
         Page = page;
         var taken = document.Form?.Fields.Select(f => f.Name).ToHashSet() ?? [];
