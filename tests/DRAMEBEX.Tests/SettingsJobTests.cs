@@ -2,9 +2,7 @@ using System.Configuration;
 using System.Security.Cryptography.X509Certificates;
 using Avalonia;
 using Avalonia.Controls;
-using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
-using Avalonia.Input;
 using Avalonia.Media.Imaging;
 using DRAMEBEX.Http;
 using DRAMEBEX.Models;
@@ -100,17 +98,11 @@ public class SettingsJobTests
         var pad = await TestDesktop.Opened<CertificateSignerWindow>();
         var signer = (CertificateSignerViewModel)pad.DataContext!;
         var canvas = await TestDesktop.WaitFor(() => pad.FindControl<Canvas>("CanvasSignature") is { Bounds.Width: > 100 } c ? c : null);
-        void Stroke(Point from, Point to)
-        {
-            pad.MouseDown(canvas.TranslatePoint(from, pad)!.Value, MouseButton.Left);
-            pad.MouseMove(canvas.TranslatePoint(to, pad)!.Value, RawInputModifiers.LeftMouseButton);
-            pad.MouseUp(canvas.TranslatePoint(to, pad)!.Value, MouseButton.Left);
-        }
-        Stroke(new Point(10, 10), new Point(60, 40));
+        TestDesktop.Drag(pad, canvas, new Point(10, 10), new Point(60, 40));
         signer.ClearCommand.Execute(null);
         Assert.Empty(canvas.Children);
         signer.SetPenLargeCommand.Execute(null);
-        Stroke(new Point(20, 50), new Point(200, 60));
+        TestDesktop.Drag(pad, canvas, new Point(20, 50), new Point(200, 60));
         Assert.Equal(16, Assert.IsType<Avalonia.Controls.Shapes.Line>(Assert.Single(canvas.Children)).StrokeThickness);
         signer.SaveSignature = true;
         signer.ContinueCommand.Execute(null);

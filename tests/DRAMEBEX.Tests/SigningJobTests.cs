@@ -1,8 +1,6 @@
 using Avalonia;
 using Avalonia.Controls;
-using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
-using Avalonia.Input;
 using Avalonia.VisualTree;
 using DRAMEBEX.Models;
 using DRAMEBEX.ViewModels;
@@ -18,10 +16,7 @@ public class SigningJobTests
     internal static async Task SelectArea()
     {
         var viewer = await TestDesktop.Opened<PDFViewerWindow>();
-        var canvas = await TestDesktop.WaitFor(() => viewer.FindControl<Canvas>("OverlayCanvas") is { IsVisible: true, Bounds.Width: > 100 } c ? c : null);
-        viewer.MouseDown(canvas.TranslatePoint(new Point(200, 300), viewer)!.Value, MouseButton.Left);
-        viewer.MouseMove(canvas.TranslatePoint(new Point(330, 350), viewer)!.Value);
-        viewer.MouseUp(canvas.TranslatePoint(new Point(330, 350), viewer)!.Value, MouseButton.Left);
+        await TestDesktop.DragOnPage(viewer, new Point(200, 300), new Point(330, 350));
         await TestDesktop.WaitFor(() => !viewer.IsVisible);
     }
 

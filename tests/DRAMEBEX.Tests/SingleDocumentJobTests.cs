@@ -1,8 +1,6 @@
 using Avalonia;
 using Avalonia.Controls;
-using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
-using Avalonia.Input;
 using Avalonia.VisualTree;
 using DRAMEBEX.Helpers;
 using DRAMEBEX.Models;
@@ -12,15 +10,6 @@ namespace DRAMEBEX.Tests;
 
 public class SingleDocumentJobTests
 {
-    /// <summary>Drags on the page of the open PDF viewer from one point of its overlay to another.</summary>
-    private static async Task DragOnPage(PDFViewerWindow viewer, Point from, Point to)
-    {
-        var canvas = await TestDesktop.WaitFor(() => viewer.FindControl<Canvas>("OverlayCanvas") is { IsVisible: true, Bounds.Width: > 100 } c ? c : null);
-        viewer.MouseDown(canvas.TranslatePoint(from, viewer)!.Value, MouseButton.Left);
-        viewer.MouseMove(canvas.TranslatePoint(to, viewer)!.Value);
-        viewer.MouseUp(canvas.TranslatePoint(to, viewer)!.Value, MouseButton.Left);
-    }
-
     [AvaloniaFact]
     public async Task Loading_a_document_locks_it_keeps_it_under_its_name_and_opens_the_viewer_on_it()
     {
@@ -68,7 +57,7 @@ public class SingleDocumentJobTests
         TestDesktop.Click(viewer, "PageNextButton");
         await Task.Delay(200);
 
-        await DragOnPage(viewer, new Point(20, 30), new Point(120, 90));
+        await TestDesktop.DragOnPage(viewer, new Point(20, 30), new Point(120, 90));
         await TestDesktop.WaitFor(() => !viewer.IsVisible);
 
         Assert.Equal(2, viewModel._annotatedPageNumber);

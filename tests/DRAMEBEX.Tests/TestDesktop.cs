@@ -1,5 +1,7 @@
 using Avalonia;
 using Avalonia.Controls;
+using Avalonia.Headless;
+using Avalonia.Input;
 using Avalonia.Interactivity;
 using Avalonia.Threading;
 using Avalonia.VisualTree;
@@ -129,6 +131,18 @@ public static class TestDesktop
         await WaitFor(() => !OpenWindows.Contains(box));
         return viewModel.Message;
     }
+
+    /// <summary>Drags the mouse with the left button across the control, in its own coordinates.</summary>
+    public static void Drag(TopLevel window, Visual control, Point from, Point to)
+    {
+        window.MouseDown(control.TranslatePoint(from, window)!.Value, MouseButton.Left);
+        window.MouseMove(control.TranslatePoint(to, window)!.Value, RawInputModifiers.LeftMouseButton);
+        window.MouseUp(control.TranslatePoint(to, window)!.Value, MouseButton.Left);
+    }
+
+    /// <summary>Drags on the page of the open PDF viewer, once its overlay is shown over the page.</summary>
+    public static async Task DragOnPage(PDFViewerWindow viewer, Point from, Point to) =>
+        Drag(viewer, await WaitFor(() => viewer.FindControl<Canvas>("OverlayCanvas") is { IsVisible: true, Bounds.Width: > 100 } c ? c : null), from, to);
 
     /// <summary>Clicks the named button in the window's visual tree.</summary>
     public static void Click(Visual root, string name) =>
