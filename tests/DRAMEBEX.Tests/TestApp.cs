@@ -5,6 +5,8 @@ using DRAMEBEX.Tests;
 using SydanixServer.Tests;
 
 [assembly: AvaloniaTestApplication(typeof(TestApp))]
+// One application and dispatcher for all the tests: a test closes the windows that an earlier one left open.
+[assembly: AvaloniaTestIsolation(AvaloniaTestIsolationLevel.PerAssembly)]
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace DRAMEBEX.Tests;
