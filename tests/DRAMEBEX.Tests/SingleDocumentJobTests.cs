@@ -46,10 +46,15 @@ public class SingleDocumentJobTests
         var pages = await TestDesktop.WaitFor(() => viewer.GetVisualDescendants().OfType<ListBox>().FirstOrDefault(l => l.ItemCount == 2));
         var viewerModel = (ViewModels.PDFViewerViewModel)viewer.DataContext!;
         await TestDesktop.WaitFor(() => viewerModel.ZoomPercentage > 0);
+        Assert.Equal("/ 2", viewer.GetVisualDescendants().OfType<TextBlock>().Single(t => t.Name == "PageOfCountText").Text);
+        Assert.True(viewer.GetVisualDescendants().OfType<Button>().Single(b => b.Name == "PageNextButton").IsEnabled);
 
         var zoom = viewerModel.ZoomPercentage;
         TestDesktop.Click(viewer, "ZoomInButton");
         await TestDesktop.WaitFor(() => viewerModel.ZoomPercentage > zoom);
+        var zoomBox = viewer.GetVisualDescendants().OfType<ComboBox>().Single(c => c.Name == "ZoomLevelBox");
+        zoomBox.SelectedItem = 200.0;
+        await TestDesktop.WaitFor(() => zoomBox.GetVisualDescendants().OfType<TextBlock>().Any(t => t.IsEffectivelyVisible && t.Text == 2.0.ToString("P0")));
         TestDesktop.Click(viewer, "PageNextButton");
         Assert.Equal(1, pages.SelectedIndex);
         await TestDesktop.WaitFor(() => viewer.GetVisualDescendants().OfType<Image>().Any(i => i.Source is Avalonia.Media.Imaging.Bitmap { Size.Width: > 0 } b && b.Size.Width > b.Size.Height));
