@@ -68,7 +68,8 @@ public class DocumentStore(string dataFolder, long maxByteChunk)
         return true;
     }
 
-    /// <summary>Joins the chunks in ChunkIds order into a new version of the document; returns an error message or null.</summary>
+    /// <summary>Joins the chunks in ChunkIds order into a new version of the document and releases the user's lock on it;
+    /// returns an error message or null.</summary>
     public string? FinishUpload(UploadRequestOfUploadVersionTokenRequestAndUploadVersionResponse request, UzivatelAuthDTO user)
     {
         var uploadId = request.Url?.TrimEnd('/').Split('/').Last() ?? "";
@@ -86,6 +87,7 @@ public class DocumentStore(string dataFolder, long maxByteChunk)
             using var file = File.Create(Path.Combine(folder.FullName, fileName));
             foreach (var id in request.ChunkIds ?? []) file.Write(upload.Chunks[id]);
         }
+        ResolveLock(upload.DocumentId, user, false);
         _uploads.TryRemove(uploadId, out _);
         return null;
     }

@@ -66,7 +66,7 @@ public class SettingsJobTests
 
         viewModel.NewSignPositionName = "U razítka";
         viewModel.AddPositionCommand.Execute(null);
-        Assert.Equal(Resources.Resources.msgUlozeniUmisteniPodpisu, await TestDesktop.Answer());
+        Assert.Equal("Umístění podpisu bylo uloženo.", await TestDesktop.Answer());
         var saved = viewModel.SelectedSignPosition!;
         Assert.Equal(("U razítka", false), (saved.Name, saved.IsDefaultPosition));
         Assert.Equal(Converters.RectangleConverter.ConvertPdfRectangle(viewModel._rectangle), saved.Position);

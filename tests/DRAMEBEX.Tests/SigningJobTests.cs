@@ -60,6 +60,7 @@ public class SigningJobTests
         var versions = TestDesktop.Versions(id);
         Assert.Equal(2, versions.Count);
         Assert.EndsWith("Podepsat.pdf", versions[1]);
+        Assert.False(await TestDesktop.IsLocked(id));
         var (cms, _) = Assert.Single(TestFiles.Signatures(File.ReadAllBytes(versions[1])));
         Assert.NotNull(TestFiles.TimeStamp(cms));
         var signed = new PdfLoadedDocument(versions[1]);
