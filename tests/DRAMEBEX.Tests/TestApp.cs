@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using Avalonia;
 using Avalonia.Headless;
 using DRAMEBEX.Tests;
-using SydanixServer.Tests;
 
 [assembly: AvaloniaTestApplication(typeof(TestApp))]
 // One application and dispatcher for all the tests: a test closes the windows that an earlier one left open.

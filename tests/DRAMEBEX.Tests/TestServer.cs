@@ -1,6 +1,6 @@
 using Microsoft.AspNetCore.Builder;
 
-namespace SydanixServer.Tests;
+namespace DRAMEBEX.Tests;
 
 /// <summary>The stand-in server on a free loopback port, over a copy of its shipped data folder.</summary>
 public sealed class TestServer : IAsyncDisposable
