@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Builder;
+using SydanixServer;
 
 namespace DRAMEBEX.Tests;
 
