@@ -4,9 +4,8 @@ using SydanixServer;
 namespace DRAMEBEX.Tests;
 
 /// <summary>The stand-in server on a free loopback port, over a copy of its shipped data folder.</summary>
-public sealed class TestServer : IAsyncDisposable
+public sealed class TestServer
 {
-    public const string Token = "sample-token-novak";
     private readonly WebApplication _app;
 
     public string DataFolder { get; }
@@ -19,7 +18,8 @@ public sealed class TestServer : IAsyncDisposable
         BaseUrl = app.Urls.First() + "/";
     }
 
-    public static async Task<TestServer> StartAsync(int maxByteChunk = 1000)
+    /// <summary>Starts the server with 1000-byte upload chunks, so that an upload takes several.</summary>
+    public static async Task<TestServer> StartAsync()
     {
         var data = Directory.CreateTempSubdirectory("sydanix-data-").FullName;
         var shipped = Path.Combine(RepositoryRoot(), "stubs", "SydanixServer", "data");
@@ -29,28 +29,23 @@ public sealed class TestServer : IAsyncDisposable
             Directory.CreateDirectory(Path.GetDirectoryName(target)!);
             File.Copy(file, target);
         }
-        var app = ServerApp.Create(["--urls", "http://127.0.0.1:0", "--DataFolder", data, "--MaxByteChunk", maxByteChunk.ToString()]);
+        var app = ServerApp.Create(["--urls", "http://127.0.0.1:0", "--DataFolder", data, "--MaxByteChunk", "1000"]);
         await app.StartAsync();
         return new TestServer(app, data);
     }
 
-    public static string RepositoryRoot()
+    private static string RepositoryRoot()
     {
         var dir = new DirectoryInfo(AppContext.BaseDirectory);
         while (!File.Exists(Path.Combine(dir.FullName, "Program.slnx"))) dir = dir.Parent!;
         return dir.FullName;
     }
 
-    public LorreTo.Client Client(string? token = Token)
+    /// <summary>A LorreTo client of the server that sends the token as the bearer.</summary>
+    public LorreTo.Client Client(string token)
     {
         var http = new HttpClient();
-        if (token != null) http.DefaultRequestHeaders.Authorization = new("Bearer", token);
+        http.DefaultRequestHeaders.Authorization = new("Bearer", token);
         return new LorreTo.Client(http) { BaseUrl = BaseUrl };
-    }
-
-    public async ValueTask DisposeAsync()
-    {
-        await _app.DisposeAsync();
-        Directory.Delete(DataFolder, true);
     }
 }
