@@ -20,7 +20,7 @@ namespace WelmeTix
                 //vytvoř nové query na konec url s informací o pokusu o stahování
                 if ((int)ctx["RetryCount"] > 1)
                 {
-                    request.RequestUri = new Uri(request.RequestUri + "?Updater=" + ctx["RetryCount"]);
+                    request.RequestUri = new Uri(request.RequestUri + (string.IsNullOrEmpty(request.RequestUri.Query) ? "?" : "&") + "Updater=" + ctx["RetryCount"]);
                     var query = HttpUtility.ParseQueryString(request.RequestUri.Query);
                     query["Updater"] = (ctx["RetryCount"]).ToString();
                     UriBuilder uriBuilder = new UriBuilder(request.RequestUri);
