@@ -408,7 +408,11 @@ namespace WelmeTix.Pages
                     {
                         try
                         {
-                            DownloadFile(file.FileUrl, file.RelativePath).Wait();
+                            if (DownloadFile(file.FileUrl, file.RelativePath).Result != file.MD5Hash)
+                            {
+                                bVse = false;
+                                _log.CustomLog("Chybejici soubory", file.RelativePath);
+                            }
                         }
                         catch (Exception)
                         {
