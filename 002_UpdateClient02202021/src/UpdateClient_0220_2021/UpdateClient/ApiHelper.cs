@@ -66,7 +66,7 @@ namespace WelmeTix
             Context context,
             DelegateResult<HttpResponseMessage> exc = null)
         {
-            if (context.Contains("RetryCount") && context["RetryCount"] != null)
+            if (context.ContainsKey("RetryCount") && context["RetryCount"] != null)
             {
                 context["RetryCount"] = attemptNumber;
             }
