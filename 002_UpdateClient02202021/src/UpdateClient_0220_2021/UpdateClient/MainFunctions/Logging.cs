@@ -31,9 +31,14 @@ namespace WelmeTix
                 readerWriterLock  = _rwLock.TryEnterWriteLock(1000);
             }
 
-            File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "updateLog.txt"), logMessage);
-
-            _rwLock.ExitWriteLock();
+            try
+            {
+                File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "updateLog.txt"), logMessage);
+            }
+            finally
+            {
+                _rwLock.ExitWriteLock();
+            }
         }
 
         public void CustomLog(Exception exc, string customMessage, params string[] invocationInfo)
