@@ -163,6 +163,9 @@ public partial class MainWindow : Window
         }
         ContentArea.Children.Clear();
         ContentArea.Children.Add(introduction2);
-        this.Close();
+        if (!chyba)
+        {
+            this.Close();
+        }
     }
 }
