@@ -170,7 +170,7 @@ namespace DRAMEBEX.Signing
             while (true)
             {
                 paint.TextSize = fontSize + 1;
-                var linesCount = CountWrappedLines(stringToFit, paint, width);
+                var linesCount = Math.Max(1, CountWrappedLines(stringToFit, paint, width));
                 var longestWordDoesntFit = Array.Exists(words, w => paint.MeasureText(w) > width);
 
                 if (linesCount * paint.FontSpacing > height || longestWordDoesntFit)
