@@ -67,7 +67,7 @@ public abstract class GeneralServer
     protected bool IsStringValid(ref string text, bool required)
     {
         if (required && string.IsNullOrWhiteSpace(text)) return false;
-        text = text.Trim();
+        text = text?.Trim();
         return true;
     }
 
