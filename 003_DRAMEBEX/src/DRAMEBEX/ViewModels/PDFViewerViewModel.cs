@@ -438,20 +438,28 @@ public partial class PDFViewerViewModel : ViewModelBase
                 return null;
             }
 
-            var pageSize = _loadedDocument.Pages[pageIndex].Size;
+            var page = _loadedDocument.Pages[pageIndex];
+            var pageSize = page.Size;
             if (pageSize.Width <= 0 || pageSize.Height <= 0)
             {
                 return null;
             }
 
-            // Scale PDF coords -> bitmap pixel coords.
-            float scaleX = (float)original.Width / pageSize.Width;
-            float scaleY = (float)original.Height / pageSize.Height;
+            // The rendered bitmap is in the displayed (rotated) orientation of the page.
+            Rect visualRect = RectangleConverter.ConvertPdfRectangleToVisual(pdfRect, page);
+            bool isRotated = page.Rotation == Syncfusion.Pdf.PdfPageRotateAngle.RotateAngle90
+                          || page.Rotation == Syncfusion.Pdf.PdfPageRotateAngle.RotateAngle270;
+            float displayedWidth = isRotated ? pageSize.Height : pageSize.Width;
+            float displayedHeight = isRotated ? pageSize.Width : pageSize.Height;
 
-            int srcX = Math.Max(0, (int)(pdfRect.X * scaleX));
-            int srcY = Math.Max(0, (int)(pdfRect.Y * scaleY));
-            int srcW = Math.Min((int)(pdfRect.Width * scaleX), original.Width - srcX);
-            int srcH = Math.Min((int)(pdfRect.Height * scaleY), original.Height - srcY);
+            // Scale PDF coords -> bitmap pixel coords.
+            float scaleX = (float)original.Width / displayedWidth;
+            float scaleY = (float)original.Height / displayedHeight;
+
+            int srcX = Math.Max(0, (int)(visualRect.X * scaleX));
+            int srcY = Math.Max(0, (int)(visualRect.Y * scaleY));
+            int srcW = Math.Min((int)(visualRect.Width * scaleX), original.Width - srcX);
+            int srcH = Math.Min((int)(visualRect.Height * scaleY), original.Height - srcY);
 
             if (srcW <= 0 || srcH <= 0)
             {
