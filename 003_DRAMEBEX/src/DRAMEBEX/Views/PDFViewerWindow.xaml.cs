@@ -43,6 +43,7 @@ public partial class PDFViewerWindow : ChromedWindow
     private Point? _dragStart;
 
     private Image? _pdfImage;
+    private IDisposable? _annotatedBitmap;
     private double _zoom = 1;
     private double _naturalWidth = double.NaN;
     private double _naturalHeight = double.NaN;
@@ -426,7 +427,13 @@ public partial class PDFViewerWindow : ChromedWindow
                     bitmap.Dispose();
                     return;
                 }
-                if (_pdfImage != null) _pdfImage.Source = bitmap;
+                if (_pdfImage != null)
+                {
+                    var previous = _annotatedBitmap;
+                    _pdfImage.Source = bitmap;
+                    _annotatedBitmap = bitmap;
+                    if (!ReferenceEquals(previous, bitmap)) previous?.Dispose();
+                }
             });
         });
     }
