@@ -12,7 +12,14 @@ public class CloudChunkManager : BaseUploadChunkManager
     {
         var blobClient = new BlockBlobClient(new Uri(url));
 
-        await Retry.DoAsync(() => blobClient.StageBlockAsync(chunkId, chunkStream),
+        var startPosition = chunkStream.CanSeek ? chunkStream.Position : 0;
+
+        await Retry.DoAsync(() =>
+            {
+                if (chunkStream.CanSeek)
+                    chunkStream.Position = startPosition;
+                return blobClient.StageBlockAsync(chunkId, chunkStream);
+            },
             TimeSpan.FromSeconds(1));
     }
 }
@@ -36,6 +43,7 @@ internal class PremiseChunkManager : BaseUploadChunkManager
         content.Add(new StringContent(chunkId), "FilePartId");
         request.Content = content;
         request.Headers.Accept.Add(System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("application/json"));
-        await client.SendAsync(request);
+        using var response = await client.SendAsync(request);
+        response.EnsureSuccessStatusCode();
     }
 }
