@@ -82,7 +82,7 @@ namespace DRAMEBEX.Signing
                 for (int i = 0; i < loadedDocument.Pages.Count; i++)
                 {
                     PdfPageRotateAngle pageRotate = loadedDocument.Pages[i].Rotation;
-                    RectangleF parafPosition = GetSignaturePosition(loadedDocument, certificatePosition.Id.Value, DEFAULT_HEIGHT, 62, i, pageRotate);
+                    RectangleF parafPosition = GetSignaturePosition(loadedDocument, certificatePosition.Id.GetValueOrDefault(), DEFAULT_HEIGHT, 62, i, pageRotate);
 
                     rectangleFs.Add(parafPosition);
                 }
