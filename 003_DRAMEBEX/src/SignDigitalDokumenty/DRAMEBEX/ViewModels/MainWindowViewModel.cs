@@ -501,7 +501,7 @@ namespace DRAMEBEX.ViewModels
         #endregion
 
         internal string? EffectiveSignPath =>
-            SelectedSignType == SignImageSource.Owner ? _sessionSignPath : SelectedCertificate?.SignPath;
+            SelectedSignType == SignImageSource.Owner ? _sessionSignPath : _sessionSignPath ?? SelectedCertificate?.SignPath;
 
         private static string UniqueTempPath(string baseName, string extension)
         {
@@ -552,7 +552,7 @@ namespace DRAMEBEX.ViewModels
             if (picturePath is null) return false;
 
             var saveAnswer = await AppMessageBox.ShowConfirmAsync(Resources.Resources.msgUlozitPodpis, Resources.Resources.msgPrejeteSiUlozitVybranyPodpisKCertifikatu, Resources.Resources.strAno, Resources.Resources.strNe);
-            if (saveAnswer == Resources.Resources.strNe) return false;
+            if (saveAnswer == Resources.Resources.strNe) { _sessionSignPath = picturePath; return true; }
 
             if (SelectedCertificate != null) SelectedCertificate.SignPath = picturePath;
             return true;
@@ -671,10 +671,9 @@ namespace DRAMEBEX.ViewModels
 
         private static string? GetSignRestrictionMessage(PdfLoadedDocument document)
         {
-            bool canSign = document.Security.Permissions is
-                PdfPermissionsFlags.Default or
-                PdfPermissionsFlags.EditContent or
-                PdfPermissionsFlags.EditAnnotations;
+            bool canSign = document.Security.Permissions == PdfPermissionsFlags.Default ||
+                (document.Security.Permissions &
+                (PdfPermissionsFlags.EditContent | PdfPermissionsFlags.EditAnnotations)) != 0;
 
             if (!canSign)
                 return Resources.Resources.strNemateOpravneniKPodepsaniDokumentu;
