@@ -71,6 +71,29 @@ public class SigningJobTests
     }
 
     [AvaloniaFact]
+    public async Task A_picked_signature_image_not_saved_to_the_certificate_signs_this_time()
+    {
+        var id = TestDesktop.AddDocument(TestFiles.Pdf("once.pdf", 0), "Jednou.pdf");
+        var (viewModel, main) = await TestDesktop.Start(TestDesktop.Link(id));
+        await SelectArea();
+        await AddCertificate(viewModel, "Jan Novák");
+        var saved = viewModel.SelectedCertificate!.SignPath;
+        var picked = TestFiles.SignaturePng();
+        viewModel.FilePicker = new PickedFiles(picked);
+        viewModel.SelectedSignType = SignImageSource.SelectImage;
+        viewModel.CertificatePassword = "heslo";
+
+        viewModel.ContinueCommand.Execute(null);
+        Assert.Equal(Resources.Resources.msgPrejeteSiUlozitVybranyPodpisKCertifikatu, await TestDesktop.Answer(primary: false));
+        await TestDesktop.WaitFor(() => !main.IsVisible);
+
+        Assert.True(viewModel.SigningSucceeded);
+        Assert.Equal(picked, viewModel.EffectiveSignPath);
+        Assert.Equal(saved, viewModel.SelectedCertificate!.SignPath);
+        Assert.Equal(2, TestDesktop.Versions(id).Count);
+    }
+
+    [AvaloniaFact]
     public async Task Several_documents_are_signed_at_the_position_and_a_locked_one_fails_by_name()
     {
         var first = TestDesktop.AddDocument(TestFiles.Pdf("multi1.pdf", 0), "Prvni.pdf");

@@ -38,6 +38,17 @@ public class SingleDocumentJobTests
     }
 
     [AvaloniaFact]
+    public async Task An_encrypted_document_that_permits_annotations_opens_in_the_viewer()
+    {
+        var id = TestDesktop.AddDocument(TestFiles.Encrypted(TestFiles.Pdf("encrypted.pdf", 0)), "Sifrovany.pdf");
+
+        var (viewModel, _) = await TestDesktop.Start(TestDesktop.Link(id));
+
+        await TestDesktop.Opened<PDFViewerWindow>();
+        Assert.Equal(["Sifrovany.pdf"], viewModel.DocumentNames);
+    }
+
+    [AvaloniaFact]
     public async Task The_viewer_pages_zooms_and_hands_back_the_dragged_area_in_page_points()
     {
         var id = TestDesktop.AddDocument(TestFiles.Pdf("area.pdf", 0, 90), "Dva listy.pdf");

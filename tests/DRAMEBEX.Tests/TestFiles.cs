@@ -47,6 +47,16 @@ public static class TestFiles
         return path;
     }
 
+    /// <summary>The PDF encrypted with an owner password only, permitting all but changing its content.</summary>
+    public static string Encrypted(string path)
+    {
+        using var document = PdfSharp.Pdf.IO.PdfReader.Open(new MemoryStream(File.ReadAllBytes(path)), PdfSharp.Pdf.IO.PdfDocumentOpenMode.Modify);
+        document.SecuritySettings.OwnerPassword = "vlastnik";
+        document.SecuritySettings.PermitModifyDocument = false;
+        document.Save(path);
+        return path;
+    }
+
     /// <summary>A self-signed certificate with its key, and the same as a PFX file with the password "heslo".</summary>
     public static (X509Certificate2 Certificate, string PfxPath) Certificate(string subject)
     {
