@@ -1,4 +1,4 @@
-// Types that the generated DTOs of this library name and that the first commit did not hold.
+// Types that the generated DTOs of this library name.
 // Enums travel as numbers (no StringEnumConverter); the classes carry only what is used, and nothing reads their members.
 
 namespace LorreTo
