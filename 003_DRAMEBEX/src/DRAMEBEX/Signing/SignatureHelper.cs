@@ -21,8 +21,8 @@ namespace DRAMEBEX.Signing
     {
         private static string _hashAlgorithm = "SHA256";
         private static string _timeStampServerUri = System.Configuration.ConfigurationManager.AppSettings["timeStampServer"] ?? "http://ts.quovadisglobal.com/eu";
-        private const int DEFAULT_HEIGHT = 50;
-        private const int DEFAULT_WIDTH = 125;
+        internal const int DEFAULT_HEIGHT = 50;
+        internal const int DEFAULT_WIDTH = 125;
 
         #region Methods
 
@@ -75,7 +75,7 @@ namespace DRAMEBEX.Signing
 
             if (certificatePosition.Id.HasValue && certificatePosition.Id.Value == (int)CertificatePositionEnum.Centered)
             {
-                rectangleFs.Add(new RectangleF(signaturePosition.Left, signaturePosition.Top, 62, 50));
+                rectangleFs.Add(new RectangleF(signaturePosition.Left, signaturePosition.Top, 62, DEFAULT_HEIGHT));
             }
             else if (certificatePosition.IsDefaultPosition)
             {
@@ -91,7 +91,7 @@ namespace DRAMEBEX.Signing
             {
                 var parafPosition = certificatePosition.Position.Value.ToRectangleF();
 
-                rectangleFs.Add(new RectangleF(parafPosition.Left, parafPosition.Top, 62, 50));
+                rectangleFs.Add(new RectangleF(parafPosition.Left, parafPosition.Top, 62, DEFAULT_HEIGHT));
             }
 
             return rectangleFs;

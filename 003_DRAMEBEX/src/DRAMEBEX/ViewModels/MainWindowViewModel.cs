@@ -725,7 +725,7 @@ namespace DRAMEBEX.ViewModels
 
                         rotation = pdfDoc.Pages[0].Rotation;
                         signatureRect = SelectedSignPosition.IsDefaultPosition
-                            ? SignatureHelper.GetSignaturePosition(pdfDoc, SelectedSignPosition.Id.GetValueOrDefault(), 50, 125, 0, rotation)
+                            ? SignatureHelper.GetSignaturePosition(pdfDoc, SelectedSignPosition.Id.GetValueOrDefault(), SignatureHelper.DEFAULT_HEIGHT, SignatureHelper.DEFAULT_WIDTH, 0, rotation)
                             : SelectedSignPosition.Position!.Value.ToRectangleF();
                     }
 
