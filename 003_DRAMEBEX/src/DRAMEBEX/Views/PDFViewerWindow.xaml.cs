@@ -429,10 +429,9 @@ public partial class PDFViewerWindow : ChromedWindow
                 }
                 if (_pdfImage != null)
                 {
-                    var previous = _annotatedBitmap;
                     _pdfImage.Source = bitmap;
+                    _annotatedBitmap?.Dispose();
                     _annotatedBitmap = bitmap;
-                    if (!ReferenceEquals(previous, bitmap)) previous?.Dispose();
                 }
             });
         });
