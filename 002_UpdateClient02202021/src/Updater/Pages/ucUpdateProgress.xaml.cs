@@ -590,10 +590,10 @@ namespace WelmeTix.Pages
 
                 // Progress Calculation
                 Interlocked.Increment(ref filesProcessed);
-                progress?.Report(allFiles.Length == 0 ? 0.0 : ((double)filesProcessed / (double)allFiles.Length * 100));
+                progress?.Report(allFiles.Length == 0 ? 0.0 : ((double)filesProcessed / allFiles.Length * 100));
             });
 
-            progress?.Report(allFiles.Length == 0 ? 0.0 : ((double)filesProcessed / (double)allFiles.Length * 100));
+            progress?.Report(allFiles.Length == 0 ? 0.0 : ((double)filesProcessed / allFiles.Length * 100));
 
             return soubory.ToDictionary(x => x.Key, x => x.Value, StringComparer.OrdinalIgnoreCase);
         }
@@ -711,7 +711,7 @@ namespace WelmeTix.Pages
                     {
                         Directory.Delete(dir, true);
                         iDirs++;
-                        prog = (double)iDirs / (double)dirs.Length * 100 / 2;
+                        prog = (double)iDirs / dirs.Length * 100 / 2;
                         if (progress != null)
                         {
                             progress.Report(prog2 + prog);
@@ -739,7 +739,7 @@ namespace WelmeTix.Pages
                     {
                         File.Delete(file);
                         iFiles++;
-                        prog2 = (double)iFiles / (double)files.Length * 100 / 2;
+                        prog2 = (double)iFiles / files.Length * 100 / 2;
                         if (progress != null)
                         {
                             progress.Report(prog2 + prog);
@@ -802,7 +802,7 @@ namespace WelmeTix.Pages
                     File.Copy(file, Path.Combine(_cestaKlient, fileNameClient), true);
 
                     i++;
-                    progress?.Report(((double)i / (double)(files.Length)) * 100);
+                    progress?.Report(((double)i / files.Length) * 100);
                 }
                 catch (UnauthorizedAccessException ex)
                 {

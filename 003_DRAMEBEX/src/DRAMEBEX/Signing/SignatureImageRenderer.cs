@@ -222,8 +222,8 @@ namespace DRAMEBEX.Signing
                 canvas.Clear(SKColors.Transparent);
 
                 // The logo keeps its aspect ratio and stays within the left half.
-                float logoWidthToLeftHalfRatio = (float)(width / 2) / (float)img.Width;
-                float logoHeightToLeftHalfRatio = (float)height / (float)img.Height;
+                float logoWidthToLeftHalfRatio = (float)(width / 2) / img.Width;
+                float logoHeightToLeftHalfRatio = (float)height / img.Height;
                 float logoScale = Math.Min(logoWidthToLeftHalfRatio, logoHeightToLeftHalfRatio);
 
                 var destRect = new SKRect(
@@ -274,8 +274,8 @@ namespace DRAMEBEX.Signing
 
                 // Preserve the logo's aspect ratio: scale uniformly to the smaller
                 // of the two ratios and center it both horizontally and vertically.
-                float ratioX = (float)width / (float)img.Width;
-                float ratioY = (float)height / (float)img.Height;
+                float ratioX = (float)width / img.Width;
+                float ratioY = (float)height / img.Height;
                 float ratio = Math.Min(ratioX, ratioY);
 
                 float scaledWidth = img.Width * ratio;

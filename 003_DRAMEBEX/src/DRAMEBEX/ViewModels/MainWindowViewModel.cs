@@ -734,7 +734,7 @@ namespace DRAMEBEX.ViewModels
                     signedPath = await SignatureHelper.SignDigitally(
                         doc.DocumentAddress, certificate, SignLocation, EffectiveSignPath,
                         ApiAuthData.Name + " " + ApiAuthData.Surname,
-                        null, _digitalSignPath, (int)_annotatedPageNumber,
+                        null, _digitalSignPath, _annotatedPageNumber,
                         SelectedCertificate.IsFromVault, SelectedCertificate.CertificateX509, rotation);
                 }
                 catch (Exception ex) { signedPath = string.Empty; errors[doc.Id] = ex.Message; }
