@@ -59,7 +59,6 @@ public static class AppMessageBox
 
     public static async Task<string > ShowConfirmAsync(string header, string? message, string confirmText, string cancelText, bool topMost = false)
     {
-        var tt = await ShowInternalAsync(header, message, confirmText, true, cancelText, topMost);
-        return tt.Result;
+        return (await ShowInternalAsync(header, message, confirmText, true, cancelText, topMost)).Result;
     }
 }
