@@ -563,19 +563,19 @@ namespace WelmeTix.Pages
                         var htmlKlientFileName = fi.FullName.Substring(klientPath.Length + 1);
                         if (ExcludedPath != null && !ExcludedPath.Any(x => htmlKlientFileName.ToLower().Contains(x.ToLower())))
                         {
-                            bool s = true;
+                            bool retry = true;
                             do
                             {
                                 if (soubory.ContainsKey(htmlKlientFileName))
                                 {
-                                    s = false;
+                                    retry = false;
                                 }
                                 else
                                 {
-                                    s = !soubory.TryAdd(htmlKlientFileName, CalculateMd5(file));
+                                    retry = !soubory.TryAdd(htmlKlientFileName, CalculateMd5(file));
                                 }
                             }
-                            while (s);
+                            while (retry);
                         }
                         else
                         {

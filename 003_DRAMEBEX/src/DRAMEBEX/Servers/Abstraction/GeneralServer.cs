@@ -17,8 +17,8 @@ public abstract class GeneralServer
         {
             case 400:
             case 403:
-                var sb = System.Text.RegularExpressions.Regex.Match(response, ":\\\"(.*?)\\\"");
-                await AppMessageBox.ShowAsync(Resources.Resources.strChyba, sb.Groups[1].Value.Replace("\\r\\n", "\r\n"), false);
+                var match = System.Text.RegularExpressions.Regex.Match(response, ":\\\"(.*?)\\\"");
+                await AppMessageBox.ShowAsync(Resources.Resources.strChyba, match.Groups[1].Value.Replace("\\r\\n", "\r\n"), false);
                 break;
             case 200:
             case 202:
@@ -119,8 +119,8 @@ public abstract class GeneralServer
             {
                 try
                 {
-                    var sb = System.Text.RegularExpressions.Regex.Match(exc.Response, ":\\\"(.*?)\\\"");
-                    message = sb.Groups[1].Success ? sb.Groups[1].Value.Replace("\\r\\n", Environment.NewLine) : exc.Response;
+                    var match = System.Text.RegularExpressions.Regex.Match(exc.Response, ":\\\"(.*?)\\\"");
+                    message = match.Groups[1].Success ? match.Groups[1].Value.Replace("\\r\\n", Environment.NewLine) : exc.Response;
                 }
                 catch { message = exc.Response; }
             }
@@ -133,8 +133,8 @@ public abstract class GeneralServer
             {
                 try
                 {
-                    var sb = System.Text.RegularExpressions.Regex.Match(exc.Response, ":\\\"(.*?)\\\"");
-                    message = sb.Groups[1].Success ? sb.Groups[1].Value.Replace("\\r\\n", Environment.NewLine) : exc.Response;
+                    var match = System.Text.RegularExpressions.Regex.Match(exc.Response, ":\\\"(.*?)\\\"");
+                    message = match.Groups[1].Success ? match.Groups[1].Value.Replace("\\r\\n", Environment.NewLine) : exc.Response;
                 }
                 catch { message = exc.Response; }
             }
